@@ -70,6 +70,11 @@ namespace Colortypist {
         0.9,
         menuMain);
       menuCustomizer.ColorTable.ColorOfMenuItemBorder = Color.FromArgb(90, 90, 90);
+      // Mono's open drop-down takes Enter as a click on the size box and closes, so the box's
+      // KeyDown never sees it. Marking Enter as input on both lets it reach KeyDown.
+      PreviewKeyDownEventHandler enterIsInput = (s, ev) => ev.IsInputKey |= ev.KeyCode == Keys.Return;
+      menuColorSampleSize.DropDown.PreviewKeyDown += enterIsInput;
+      menuColorSampleSizeTextBox.TextBox.PreviewKeyDown += enterIsInput;
 
       menuRandom.PerformClick();
       // This runs after the random pick so the welcome text replaces the colour name that the pick
@@ -211,6 +216,14 @@ namespace Colortypist {
         case Keys.N:
           if (e.Control && EnableOrDisableViewAsName()) {
             menuViewAsName.PerformClick();
+            e.SuppressKeyPress = true;
+          }
+          break;
+        // Mono registers no shortcut for a top-level item such as 随机, so Ctrl+R is handled here too.
+        // Where the menu takes the key first, it does not get this far.
+        case Keys.R:
+          if (e.Control) {
+            menuRandom.PerformClick();
             e.SuppressKeyPress = true;
           }
           break;
