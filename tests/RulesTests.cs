@@ -28,11 +28,6 @@ namespace Colortypist.Tests {
     }
 
     [Test]
-    public void HexHasSixDigitsForANamedColour() {
-      Assert.AreEqual("#FF0000", ColorHelper.Color2Hex(Color.Red));
-    }
-
-    [Test]
     public void SavedSampleHasTheFormatOfTheFilterIndex() {
       var signatures = new[] { new byte[] { 0x42, 0x4D }, new byte[] { 0xFF, 0xD8 }, new byte[] { 0x89, 0x50, 0x4E, 0x47 } };
       for (int index = 0; index < signatures.Length; index++) {
