@@ -117,7 +117,8 @@ namespace Colortypist {
       }
     }
     private void EventMenuColorCopyCodeClick(object sender, EventArgs e) {
-      Clipboard.SetText(colorTextBox.Text);
+      // SetText refuses empty text, so an empty box copies the current colour's hex code.
+      Clipboard.SetText(colorTextBox.Text.Length > 0 ? colorTextBox.Text : ColorHelper.Color2Hex(CurrentColor));
     }
     private void EventMenuColorCopySampleClick(object sender, EventArgs e) {
       MessageBoxReporter.Invoke(() => {
