@@ -47,7 +47,7 @@ namespace Colortypist {
       this.menuViewColourLovers = new System.Windows.Forms.ToolStripMenuItem();
       this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.menuHelpHelp = new System.Windows.Forms.ToolStripMenuItem();
-      this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+      this.menuHelpHomePage = new System.Windows.Forms.ToolStripMenuItem();
       this.menuHelpShare = new System.Windows.Forms.ToolStripMenuItem();
       this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
       this.menuHelpNameVersion = new System.Windows.Forms.ToolStripMenuItem();
@@ -249,7 +249,7 @@ namespace Colortypist {
       // 
       this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuHelpHelp,
-            this.toolStripMenuItem1,
+            this.menuHelpHomePage,
             this.menuHelpShare,
             this.toolStripSeparator6,
             this.menuHelpNameVersion,
@@ -268,13 +268,13 @@ namespace Colortypist {
       this.menuHelpHelp.Text = "在线帮助(&H)";
       this.menuHelpHelp.Click += new System.EventHandler(this.EventMenusHelpUrlsClick);
       // 
-      // toolStripMenuItem1
+      // menuHelpHomePage
       // 
-      this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-      this.toolStripMenuItem1.Size = new System.Drawing.Size(289, 24);
-      this.toolStripMenuItem1.Tag = "http://www.torlevex.example/colortypist/";
-      this.toolStripMenuItem1.Text = "主页(&P)";
-      this.toolStripMenuItem1.Click += new System.EventHandler(this.EventMenusHelpUrlsClick);
+      this.menuHelpHomePage.Name = "menuHelpHomePage";
+      this.menuHelpHomePage.Size = new System.Drawing.Size(289, 24);
+      this.menuHelpHomePage.Tag = "http://www.torlevex.example/colortypist/";
+      this.menuHelpHomePage.Text = "主页(&P)";
+      this.menuHelpHomePage.Click += new System.EventHandler(this.EventMenusHelpUrlsClick);
       // 
       // menuHelpShare
       // 
@@ -399,6 +399,6 @@ namespace Colortypist {
     private System.Windows.Forms.ToolStripMenuItem menuHelpShare;
     private System.Windows.Forms.ToolStripMenuItem menuHelpCopyright;
     private System.Windows.Forms.ToolStripMenuItem menuHelpDeveloperUrl;
-    private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+    private System.Windows.Forms.ToolStripMenuItem menuHelpHomePage;
   }
 }
