@@ -71,7 +71,7 @@ namespace Colortypist {
       this.colorTextBox.Size = new System.Drawing.Size(398, 22);
       this.colorTextBox.TabIndex = 1;
       this.colorTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-      this.colorTextBox.TextChanged += new System.EventHandler(this.EventHtmlColorTextBoxTextChanged);
+      this.colorTextBox.TextChanged += new System.EventHandler(this.EventColorTextBoxTextChanged);
       // 
       // colorSampleSaveFileDialog
       // 

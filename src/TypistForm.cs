@@ -89,7 +89,7 @@ namespace Colortypist {
       Focus();
     }
 
-    private void EventHtmlColorTextBoxTextChanged(object sender, EventArgs e) {
+    private void EventColorTextBoxTextChanged(object sender, EventArgs e) {
       FromString.IfHtmlColor(colorTextBox.Text, color => {
         CurrentColor = color;
       }, colorString => {
