@@ -41,7 +41,7 @@ namespace Colortypist {
       this.Text = "Colortypist";
       this.Load += new System.EventHandler(this.EventMainFormLoad);
       this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventMainFormKeyDown);
-      this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.MainForm_MouseClick);
+      this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.EventMainFormMouseClick);
       this.ResumeLayout(false);
 
     }

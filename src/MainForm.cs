@@ -26,7 +26,7 @@ namespace Colortypist {
       }
     }
 
-    private void MainForm_MouseClick(object sender, MouseEventArgs e) {
+    private void EventMainFormMouseClick(object sender, MouseEventArgs e) {
       if (typistForm.Visible) {
         typistForm.DoHide();
       }
