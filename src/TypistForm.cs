@@ -61,7 +61,7 @@ namespace Colortypist {
       menuHelpNameVersion.Text = string.Format(CultureInfo.CurrentCulture, menuHelpNameVersion.Text, Application.ProductVersion);
 
       // The customizer has to exist before the first colour is set, because the CurrentColor
-      // setter writes to its colour table. The random click two steps below is that first set.
+      // setter writes to its colour table. The random click below is that first set.
       menuCustomizer = MenuToolStripCustomizer.Modernize(
         Color.FromArgb(32, 32, 32),
         Color.FromArgb(62, 62, 62),
