@@ -7,7 +7,7 @@ using Torlevex.Reuse.WinForms.Sys;
 
 namespace Colortypist.Tests {
   /// <summary>
-  /// The rules that the jobs rest on, and the steps behind the save dialogs.
+  /// The rules that the forms rest on, and the steps behind the save dialogs.
   /// </summary>
   [TestFixture]
   public class RulesTests {

@@ -8,10 +8,10 @@ using NUnit.Framework;
 
 namespace Colortypist.Tests {
   /// <summary>
-  /// The jobs of the program, driven through the forms as Program.Main joins them.
+  /// What the user does, driven through the forms as Program.Main joins them.
   /// </summary>
   [TestFixture, RequiresSTA]
-  public class JobsTests {
+  public class FormsTests {
     private MainForm mainForm;
     private TypistForm typistForm;
     private TextBox colorTextBox;
